@@ -1,0 +1,16 @@
+namespace TestDataGridFiltering {
+    
+    
+    public partial class Resource {
+        
+        public partial class Color {
+            
+            static Color() {
+                global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+            }
+            
+            private Color() {
+            }
+        }
+    }
+}
