@@ -3,7 +3,6 @@
 namespace TestDataGridFiltering {
 	
 	
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.1.99.94")]
 	public partial class Resource {
 		
 		static Resource() {
